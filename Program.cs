@@ -1,0 +1,13 @@
+// Plays the engine's part.
+using System;
+using UnityEngine;
+
+var enemy = new SlightDie { dieAll = true, dieTime = 1, jump = 3 };
+var other = new Collider2D();
+enemy.SendMessage("OnTriggerEnter2D", other);
+enemy.Die();
+enemy.SendMessage("OnTriggerEnter2D", other);
+Console.WriteLine("jumpForce " + Singleton<CharacterParameters>.Instance.jumpForce);
+enemy.SendMessage("OnTriggerExit2D", other);
+Console.WriteLine("jumpForce " + Singleton<CharacterParameters>.Instance.jumpForce);
+enemy.Step(enemy.dieTime);
