@@ -7,7 +7,10 @@ var other = new Collider2D();
 enemy.SendMessage("OnTriggerEnter2D", other);
 enemy.Die();
 enemy.SendMessage("OnTriggerEnter2D", other);
-Console.WriteLine("jumpForce " + Singleton<CharacterParameters>.Instance.jumpForce);
+Print();
 enemy.SendMessage("OnTriggerExit2D", other);
-Console.WriteLine("jumpForce " + Singleton<CharacterParameters>.Instance.jumpForce);
+enemy.SendMessage("OnTriggerExit2D", other);
+Print();
 enemy.Step(enemy.dieTime);
+
+void Print() => Console.WriteLine("jumpForce " + Singleton<CharacterParameters>.Instance.jumpForce);

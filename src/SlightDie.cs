@@ -6,6 +6,7 @@ public class SlightDie : MonoBehaviour
     public float dieTime;
     public bool isAlive = true;
     public float jump;
+    private int lent;
 
     public void Die()
     {
@@ -29,12 +30,18 @@ public class SlightDie : MonoBehaviour
         // Any collider counts, and the exit handler subtracts the same jump to restore the earlier
         // force.
         if (!this.isAlive)
+        {
+            lent++;
             Singleton<CharacterParameters>.Instance.jumpForce = Singleton<CharacterParameters>.Instance.jumpForce + jump;
+        }
     }
 
     private void OnTriggerExit2D(Collider2D other)
     {
-        if (!this.isAlive)
+        if (lent > 0)
+        {
+            lent--;
             Singleton<CharacterParameters>.Instance.jumpForce = Singleton<CharacterParameters>.Instance.jumpForce - jump;
+        }
     }
 }

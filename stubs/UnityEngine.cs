@@ -25,11 +25,7 @@ public class MonoBehaviour
 
     public T GetComponent<T>() => (T)(object)animator;
 
-    public void Invoke(string methodName, float time)
-    {
-        invoked = methodName;
-        this.time = time;
-    }
+    public void Invoke(string methodName, float time) => (invoked, this.time) = (methodName, time);
 
     public void SendMessage(string methodName, params object[] args) =>
         GetType().GetMethod(methodName, Instance | Public | NonPublic).Invoke(this, args);
