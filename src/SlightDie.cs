@@ -32,7 +32,7 @@ public class SlightDie : MonoBehaviour
         if (!this.isAlive)
         {
             lent++;
-            Singleton<CharacterParameters>.Instance.jumpForce = Singleton<CharacterParameters>.Instance.jumpForce + jump;
+            Singleton<CharacterParameters>.Instance.jumpForce += jump;
         }
     }
 
@@ -41,7 +41,7 @@ public class SlightDie : MonoBehaviour
         if (lent > 0)
         {
             lent--;
-            Singleton<CharacterParameters>.Instance.jumpForce = Singleton<CharacterParameters>.Instance.jumpForce - jump;
+            Singleton<CharacterParameters>.Instance.jumpForce -= jump;
         }
     }
 }
